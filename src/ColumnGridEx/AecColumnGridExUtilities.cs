@@ -30,6 +30,20 @@ namespace Autodesk.Aec.ColumnGridEx
       return GetStringFromAngle(value, -1, -1);
     }
 
+    public static unsafe string GetStringFromDistance(double value, int unitType, int precision)
+    {
+      char* buffer = stackalloc char[256];
+      global::Module1.acdbRToS(value, unitType, precision, buffer, 256);
+      return new string(buffer);
+    }
+
+    public static unsafe string GetStringFromAngle(double value, int unitType, int precision)
+    {
+      char* buffer = stackalloc char[256];
+      global::Module1.acdbAngToS(value, unitType, precision, buffer, 256);
+      return new string(buffer);
+    }
+
     public static unsafe global::Autodesk.AutoCAD.Geometry.Plane GetUcsPlane(global::Autodesk.AutoCAD.DatabaseServices.Database db)
     {
       global::AcGePlane* p = (global::AcGePlane*) global::Module1.@new(16UL);
