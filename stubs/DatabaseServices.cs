@@ -7,7 +7,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
   {
     public DBObject() : base(global::System.IntPtr.Zero, false)
     {
-      global::Autodesk.AutoCAD.Runtime.Interop.AttachUnmanagedObject(this, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(this)), false);
+      global::Autodesk.AutoCAD.Runtime.Interop.AttachUnmanagedObject(this, global::Module1.Pin(this), false);
     }
 
     public bool IsWriteEnabled { get; internal set; } = true;
@@ -24,7 +24,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
   {
     public Database()
     {
-      global::Autodesk.AutoCAD.Runtime.Interop.AttachUnmanagedObject(this, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(this)), false);
+      global::Autodesk.AutoCAD.Runtime.Interop.AttachUnmanagedObject(this, global::Module1.Pin(this), false);
     }
 
     public int Lunits { get; set; } = 2;

@@ -6,7 +6,7 @@ public sealed class NativeObject
   public NativeObject(string className)
   {
     this.ClassName = className;
-    this.Pointer = global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(this));
+    this.Pointer = global::Module1.Pin(this);
   }
 
   public string ClassName { get; }
@@ -25,6 +25,11 @@ public sealed class NativeObject
 internal static unsafe class Module1
 {
   private const int RTNORM = 5100;
+
+  internal static global::System.IntPtr Pin(object target)
+  {
+    return global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(target));
+  }
 
   private static object Target(void* p)
   {
@@ -63,7 +68,7 @@ internal static unsafe class Module1
   {
     global::Autodesk.AutoCAD.DatabaseServices.Database d = db != null ? (global::Autodesk.AutoCAD.DatabaseServices.Database) global::Module1.Target(db) : global::Autodesk.AutoCAD.DatabaseServices.HostApplicationServices.WorkingDatabase;
     global::Autodesk.AutoCAD.Geometry.Plane plane = new global::Autodesk.AutoCAD.Geometry.Plane(d.Ucsorg, d.Ucsxdir.CrossProduct(d.Ucsydir));
-    *(global::System.IntPtr*) p = global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(plane));
+    *(global::System.IntPtr*) p = global::Module1.Pin(plane);
     return p;
   }
 
