@@ -4,20 +4,17 @@ namespace Autodesk.Aec.ColumnGridEx
   {
     public static unsafe void SetLayer(global::Autodesk.Aec.DatabaseServices.Entity dbEntity)
     {
-      global::System.IntPtr p = ((global::Autodesk.AutoCAD.Runtime.DisposableWrapper) dbEntity).UnmanagedObject;
-      global::Module1.ti((global::AecDbEntity*) p.ToPointer());
+      global::Module1.ti((global::AecDbEntity*) dbEntity.UnmanagedObject.ToPointer());
     }
 
     public static unsafe void AddToCurrentSpace(global::Autodesk.AutoCAD.DatabaseServices.Entity entity)
     {
-      global::System.IntPtr p = ((global::Autodesk.AutoCAD.Runtime.DisposableWrapper) entity).UnmanagedObject;
-      global::Module1.th((global::AcDbEntity*) p.ToPointer());
+      global::Module1.th((global::AcDbEntity*) entity.UnmanagedObject.ToPointer());
     }
 
     public static unsafe void CloseObject(global::Autodesk.AutoCAD.DatabaseServices.DBObject dbObject)
     {
-      global::System.IntPtr p = ((global::Autodesk.AutoCAD.Runtime.DisposableWrapper) dbObject).UnmanagedObject;
-      global::Module1.tv((global::AcDbObject*) p.ToPointer());
+      global::Module1.tv((global::AcDbObject*) dbObject.UnmanagedObject.ToPointer());
     }
 
     public static string GetStringFromDistance(double value)
@@ -81,14 +78,12 @@ namespace Autodesk.Aec.ColumnGridEx
 
     public static unsafe void AssertWriteEnabled(global::Autodesk.AutoCAD.DatabaseServices.DBObject dbObject, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoUndo, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool recordModified)
     {
-      global::System.IntPtr p = ((global::Autodesk.AutoCAD.Runtime.DisposableWrapper) dbObject).UnmanagedObject;
-      global::Module1.rz((global::AcDbObject*) p.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
+      global::Module1.rz((global::AcDbObject*) dbObject.UnmanagedObject.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
     }
 
     public static unsafe void AssertParentWriteEnabled(global::Autodesk.Aec.DatabaseServices.ImpObject impObject, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoUndo, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool recordModified)
     {
-      global::System.IntPtr p = ((global::Autodesk.AutoCAD.Runtime.DisposableWrapper) impObject).UnmanagedObject;
-      global::Module1.ry((global::AecImpObj*) p.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
+      global::Module1.ry((global::AecImpObj*) impObject.UnmanagedObject.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
     }
   }
 }
@@ -119,8 +114,7 @@ namespace Autodesk.Aec
   {
     internal unsafe global::AecUiToolTip* GetImpObj()
     {
-      global::System.IntPtr p = base.UnmanagedObject;
-      return (global::AecUiToolTip*) p.ToPointer();
+      return (global::AecUiToolTip*) base.UnmanagedObject.ToPointer();
     }
 
     public unsafe void Show(int x, int y)

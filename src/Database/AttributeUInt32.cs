@@ -5,8 +5,7 @@ namespace Autodesk.Aec.DatabaseServices
   {
     internal unsafe global::AecAttributeUInt32* GetImpObj()
     {
-      global::System.IntPtr p = base.UnmanagedObject;
-      return (global::AecAttributeUInt32*) p.ToPointer();
+      return (global::AecAttributeUInt32*) base.UnmanagedObject.ToPointer();
     }
 
     protected internal AttributeUInt32(nint unmanagedPointer, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
