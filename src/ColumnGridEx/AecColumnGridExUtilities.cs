@@ -43,8 +43,8 @@ namespace Autodesk.Aec.ColumnGridEx
 
     public static unsafe global::Autodesk.AutoCAD.Geometry.Plane GetUcsPlane(global::Autodesk.AutoCAD.DatabaseServices.Database db)
     {
-      global::AcGePlane* p = (global::AcGePlane*) global::Module1.@new(16UL);
-      bool flag = false;
+      global::AcGePlane* p = (global::AcGePlane*) global::Module1.@new((ulong) sizeof(global::AcGePlane));
+      bool constructed = false;
       global::AcGePlane* acGePlanePtr;
       try
       {
@@ -53,27 +53,25 @@ namespace Autodesk.Aec.ColumnGridEx
           global::AcDbDatabase* acDbDatabasePtr;
           if ((object) db != null)
           {
-            global::System.IntPtr intPtr = db.UnmanagedObject;
-            acDbDatabasePtr = (global::AcDbDatabase*) intPtr.ToPointer();
+            acDbDatabasePtr = (global::AcDbDatabase*) db.UnmanagedObject.ToPointer();
           }
           else
-            acDbDatabasePtr = (global::AcDbDatabase*) null;
+            acDbDatabasePtr = null;
           acGePlanePtr = global::Module1.sl(p, acDbDatabasePtr);
-          flag = true;
+          constructed = true;
         }
         else
         {
-          acGePlanePtr = (global::AcGePlane*) null;
-          flag = true;
+          acGePlanePtr = null;
+          constructed = true;
         }
       }
       finally
       {
-        if (!flag)
-          global::Module1.delete((void*) p);
+        if (!constructed)
+          global::Module1.delete(p);
       }
-      global::System.IntPtr unmanagedPointer = new global::System.IntPtr((void*) acGePlanePtr);
-      return global::Autodesk.AutoCAD.Geometry.Plane.Create(unmanagedPointer, false);
+      return global::Autodesk.AutoCAD.Geometry.Plane.Create(new global::System.IntPtr(acGePlanePtr), false);
     }
 
     public static unsafe void AssertWriteEnabled(global::Autodesk.AutoCAD.DatabaseServices.DBObject dbObject, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoUndo, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool recordModified)
