@@ -792,8 +792,8 @@ namespace ModuleLoading
       {
           global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
           global::System.Threading.Monitor.Enter(global::ModuleLoading.ModuleUninitializer.@lock, ref lockTaken);
-          global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareDelegate((global::System.Delegate) handler);
-          this.Push((object) handler);
+          global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareDelegate(handler);
+          this.Push(handler);
       }
       finally
       {
