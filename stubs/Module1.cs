@@ -46,7 +46,7 @@ internal static unsafe class Module1
     global::System.Runtime.InteropServices.Marshal.FreeHGlobal(new global::System.IntPtr(p));
   }
 
-  internal static void ti(global::AecDbEntity* p)
+  internal static void setLayer(global::AecDbEntity* p)
   {
     global::Autodesk.Aec.DatabaseServices.Entity entity = (global::Autodesk.Aec.DatabaseServices.Entity) global::Module1.Target(p);
     string layer;
@@ -54,17 +54,17 @@ internal static unsafe class Module1
       entity.Layer = layer;
   }
 
-  internal static void th(global::AcDbEntity* p)
+  internal static void addToCurrentSpace(global::AcDbEntity* p)
   {
     global::Autodesk.AutoCAD.DatabaseServices.HostApplicationServices.WorkingDatabase.CurrentSpace.Add((global::Autodesk.AutoCAD.DatabaseServices.Entity) global::Module1.Target(p));
   }
 
-  internal static void tv(global::AcDbObject* p)
+  internal static void close(global::AcDbObject* p)
   {
     ((global::Autodesk.AutoCAD.DatabaseServices.DBObject) global::Module1.Target(p)).IsWriteEnabled = false;
   }
 
-  internal static global::AcGePlane* sl(global::AcGePlane* p, global::AcDbDatabase* db)
+  internal static global::AcGePlane* getUcsPlane(global::AcGePlane* p, global::AcDbDatabase* db)
   {
     global::Autodesk.AutoCAD.DatabaseServices.Database d = db != null ? (global::Autodesk.AutoCAD.DatabaseServices.Database) global::Module1.Target(db) : global::Autodesk.AutoCAD.DatabaseServices.HostApplicationServices.WorkingDatabase;
     global::Autodesk.AutoCAD.Geometry.Plane plane = new global::Autodesk.AutoCAD.Geometry.Plane(d.Ucsorg, d.Ucsxdir.CrossProduct(d.Ucsydir));
@@ -72,7 +72,7 @@ internal static unsafe class Module1
     return p;
   }
 
-  internal static void rz(global::AcDbObject* p, int autoUndo, int recordModified)
+  internal static void assertWriteEnabled(global::AcDbObject* p, int autoUndo, int recordModified)
   {
     global::Autodesk.AutoCAD.DatabaseServices.DBObject dbObject = (global::Autodesk.AutoCAD.DatabaseServices.DBObject) global::Module1.Target(p);
     if (!dbObject.IsWriteEnabled)
@@ -81,12 +81,12 @@ internal static unsafe class Module1
       dbObject.IsModified = true;
   }
 
-  internal static void ry(global::AecImpObj* p, int autoUndo, int recordModified)
+  internal static void assertParentWriteEnabled(global::AecImpObj* p, int autoUndo, int recordModified)
   {
-    global::Module1.rz((global::AcDbObject*) ((global::NativeObject) global::Module1.Target(p)).Parent.UnmanagedObject.ToPointer(), autoUndo, recordModified);
+    global::Module1.assertWriteEnabled((global::AcDbObject*) ((global::NativeObject) global::Module1.Target(p)).Parent.UnmanagedObject.ToPointer(), autoUndo, recordModified);
   }
 
-  internal static void vd(global::AdToolTip* p, int x, int y)
+  internal static void showToolTip(global::AdToolTip* p, int x, int y)
   {
     global::NativeObject toolTip = (global::NativeObject) global::Module1.Target(p);
     toolTip.X = x;
@@ -94,12 +94,12 @@ internal static unsafe class Module1
     toolTip.Visible = true;
   }
 
-  internal static void rd(global::ATL.NativeHandle* target, global::ATL.NativeHandle* source)
+  internal static void copyHandle(global::ATL.NativeHandle* target, global::ATL.NativeHandle* source)
   {
     *target = *source;
   }
 
-  internal static void uo(global::ATL.NativeHandle* handle)
+  internal static void releaseHandle(global::ATL.NativeHandle* handle)
   {
     *handle = default (global::ATL.NativeHandle);
   }

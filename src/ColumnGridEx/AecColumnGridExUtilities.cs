@@ -4,17 +4,17 @@ namespace Autodesk.Aec.ColumnGridEx
   {
     public static unsafe void SetLayer(global::Autodesk.Aec.DatabaseServices.Entity dbEntity)
     {
-      global::Module1.ti((global::AecDbEntity*) dbEntity.UnmanagedObject.ToPointer());
+      global::Module1.setLayer((global::AecDbEntity*) dbEntity.UnmanagedObject.ToPointer());
     }
 
     public static unsafe void AddToCurrentSpace(global::Autodesk.AutoCAD.DatabaseServices.Entity entity)
     {
-      global::Module1.th((global::AcDbEntity*) entity.UnmanagedObject.ToPointer());
+      global::Module1.addToCurrentSpace((global::AcDbEntity*) entity.UnmanagedObject.ToPointer());
     }
 
     public static unsafe void CloseObject(global::Autodesk.AutoCAD.DatabaseServices.DBObject dbObject)
     {
-      global::Module1.tv((global::AcDbObject*) dbObject.UnmanagedObject.ToPointer());
+      global::Module1.close((global::AcDbObject*) dbObject.UnmanagedObject.ToPointer());
     }
 
     public static string GetStringFromDistance(double value)
@@ -57,7 +57,7 @@ namespace Autodesk.Aec.ColumnGridEx
           }
           else
             acDbDatabasePtr = null;
-          acGePlanePtr = global::Module1.sl(p, acDbDatabasePtr);
+          acGePlanePtr = global::Module1.getUcsPlane(p, acDbDatabasePtr);
           constructed = true;
         }
         else
@@ -76,12 +76,12 @@ namespace Autodesk.Aec.ColumnGridEx
 
     public static unsafe void AssertWriteEnabled(global::Autodesk.AutoCAD.DatabaseServices.DBObject dbObject, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoUndo, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool recordModified)
     {
-      global::Module1.rz((global::AcDbObject*) dbObject.UnmanagedObject.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
+      global::Module1.assertWriteEnabled((global::AcDbObject*) dbObject.UnmanagedObject.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
     }
 
     public static unsafe void AssertParentWriteEnabled(global::Autodesk.Aec.DatabaseServices.ImpObject impObject, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoUndo, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool recordModified)
     {
-      global::Module1.ry((global::AecImpObj*) impObject.UnmanagedObject.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
+      global::Module1.assertParentWriteEnabled((global::AecImpObj*) impObject.UnmanagedObject.ToPointer(), autoUndo ? 1 : 0, recordModified ? 1 : 0);
     }
   }
 }
@@ -96,13 +96,13 @@ namespace ATL
     [global::System.Runtime.CompilerServices.SpecialName]
     public static unsafe void CopyFrom(global::ATL.NativeHandle* target, global::ATL.NativeHandle* source)
     {
-      global::Module1.rd(target, source);
+      global::Module1.copyHandle(target, source);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
     public static unsafe void Release(global::ATL.NativeHandle* handle)
     {
-      global::Module1.uo(handle);
+      global::Module1.releaseHandle(handle);
     }
   }
 }
@@ -117,7 +117,7 @@ namespace Autodesk.Aec
 
     public unsafe void Show(int x, int y)
     {
-      global::Module1.vd((global::AdToolTip*) this.GetImpObj(), x, y);
+      global::Module1.showToolTip((global::AdToolTip*) this.GetImpObj(), x, y);
     }
 
     public override void DeleteUnmanagedObject()
