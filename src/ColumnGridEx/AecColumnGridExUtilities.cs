@@ -51,7 +51,7 @@ namespace Autodesk.Aec.ColumnGridEx
         if (p != null)
         {
           global::AcDbDatabase* acDbDatabasePtr;
-          if ((object) db != null)
+          if (db != null)
           {
             acDbDatabasePtr = (global::AcDbDatabase*) db.UnmanagedObject.ToPointer();
           }
