@@ -1,6 +1,6 @@
 // Stand-in for AutoCAD's and AutoCAD Architecture's database classes (Autodesk.AutoCAD.DatabaseServices,
 // Autodesk.Aec.DatabaseServices): a drawing, its objects and entities, the working drawing. Each DBObject and
-// Database is its own native object. Not the host's code; see shared/STANDIN.md.
+// Database is its own native object. Not the host's code.
 namespace Autodesk.AutoCAD.DatabaseServices
 {
   public class DBObject : global::Autodesk.AutoCAD.Runtime.RXObject

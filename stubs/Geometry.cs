@@ -1,5 +1,5 @@
 // Stand-in for AutoCAD's geometry classes (Autodesk.AutoCAD.Geometry): points, vectors and the plane that wraps a
-// native AcGePlane. Not the host's code; see shared/STANDIN.md.
+// native AcGePlane. Not the host's code.
 namespace Autodesk.AutoCAD.Geometry
 {
   public readonly record struct Point3d(double X, double Y, double Z);

@@ -1,6 +1,6 @@
 // Stand-in for the module's native side (the ObjectARX / AutoCAD Architecture calls that the wrappers make through
 // Module1) and for the native objects that the host makes and the library wraps (NativeObject). A native pointer
-// is GCHandle.ToIntPtr of a pinned managed object. Not the host's code; see shared/STANDIN.md.
+// is GCHandle.ToIntPtr of a pinned managed object. Not the host's code.
 public sealed class NativeObject
 {
   public NativeObject(string className)

@@ -1,5 +1,5 @@
 // Stand-in for AutoCAD's managed runtime (Autodesk.AutoCAD.Runtime): the wrapper base class, the [Wrapper]
-// registration and the host's wrapper factory. Not the host's code; see shared/STANDIN.md.
+// registration and the host's wrapper factory. Not the host's code.
 namespace Autodesk.AutoCAD.Runtime
 {
   [global::System.AttributeUsage(global::System.AttributeTargets.Class)]
